@@ -1,0 +1,6 @@
+namespace PatientWebService
+{
+    public class RolandMorris
+    {
+    }
+}
