@@ -110,16 +110,16 @@ namespace PatientWebService {
                     PacksPerDayTrans = "6 packs";
                 }
                 if (PacksPerDay == "7") {
-                    PacksPerDayTrans = PacksPerDay + " packs";
+                    PacksPerDayTrans = "7 packs";
                 }
                 if (PacksPerDay == "8") {
-                    PacksPerDayTrans = PacksPerDay + " packs";
+                    PacksPerDayTrans = "8 packs";
                 }
                 if (PacksPerDay == "9") {
-                    PacksPerDayTrans = PacksPerDay + " packs";
+                    PacksPerDayTrans = "9 packs";
                 }
                 if (PacksPerDay == "10") {
-                    PacksPerDayTrans = PacksPerDay + " packs";
+                    PacksPerDayTrans = "10 packs";
                 }
                 if (PacksPerDay == "11") {
                     PacksPerDayTrans = "more than 10 packs";
